@@ -1,0 +1,8 @@
+using System.Web;
+
+namespace WelraLia.Models {
+    public interface IFormsAuthenticationService {
+        void SignIn(string userName, bool createPersistentCookie);
+        void SignOut();
+    }
+}
