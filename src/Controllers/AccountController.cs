@@ -19,6 +19,17 @@ namespace WelraLia.Controllers
         public IFormsAuthenticationService FormsService { get; set; }
         public IMembershipService MembershipService { get; set; }
 
+        public AccountController()
+        {
+            membershipService = new MembershipService();
+            formService = new FormService();
+            roles = new List<String>();
+            rolService = new RolService();
+            usuarioService = new UsuarioService();
+            FormsService = formService;
+            MembershipService = membershipService;
+        }
+
 
 
         // **************************************
@@ -41,6 +52,7 @@ namespace WelraLia.Controllers
                 if (membershipService.IsUserValid(model.UserName, model.Rol, model.Password))
                 {
                     string nombre = usuarioService.GetNombre(model.UserName);
+                    roles.Add(rolService.GetById(idRol));
                     formService.SignIn(model.UserName, nombre, roles);
                    
                    if (IsLocalUrl(returnUrl))

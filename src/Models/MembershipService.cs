@@ -1,9 +1,10 @@
 using System;
 using System.Linq;
+using System.Web.Security;
 
 namespace WelraLia.Models
 {
-    public class MembershipService
+    public class MembershipService : IMembershipService
     {
         private WelraLiaDataContext db;
 
@@ -26,6 +27,40 @@ namespace WelraLia.Models
             }
 
             return userValid;          
+        }
+
+        public int MinPasswordLength
+        {
+            get { return AccountValidation.MinPasswordLength; }
+        }
+
+        public bool ValidateUser(string userName, string password)
+        {
+            db = new WelraLiaDataContext();
+            Usuario usuario = db.Usuarios.FirstOrDefault(x => x.nombreUsuario == userName);
+            return usuario != null && usuario.contraseña.Trim().Equals(password);
+        }
+
+        public MembershipCreateStatus CreateUser(string userName, string password, string email)
+        {
+            db = new WelraLiaDataContext();
+            if (db.Usuarios.Any(x => x.nombreUsuario == userName))
+                return MembershipCreateStatus.DuplicateUserName;
+
+            db.Usuarios.InsertOnSubmit(new Usuario { nombreUsuario = userName, contraseña = password });
+            db.SubmitChanges();
+            return MembershipCreateStatus.Success;
+        }
+
+        public bool ChangePassword(string userName, string oldPassword, string newPassword)
+        {
+            if (!ValidateUser(userName, oldPassword))
+                return false;
+
+            Usuario usuario = db.Usuarios.First(x => x.nombreUsuario == userName);
+            usuario.contraseña = newPassword;
+            db.SubmitChanges();
+            return true;
         }
     }
 }
