@@ -11,17 +11,15 @@ DB_FILE="${DB_FILE:-$ROOT/.run/WelraLia.db}"
 export MONO_IOMAP=all
 
 dotnet build src/WelraLia.csproj -nologo -v q
+dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q
 
 PIDS=()
 stop() { kill "${PIDS[@]}" 2>/dev/null; wait 2>/dev/null; }
 trap stop EXIT
 trap 'exit 130' INT TERM
 
-if [ -d stubs/SqlServer ]; then
-    dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q
-    mono stubs/SqlServer/bin/SqlServer.exe 1433 "$DB_FILE" db/schema.sql db/data.sql "$@" > .run/sqlserver.log 2>&1 &
-    PIDS+=($!)
-fi
+mono stubs/SqlServer/bin/SqlServer.exe 1433 "$DB_FILE" db/schema.sql db/data.sql "$@" > .run/sqlserver.log 2>&1 &
+PIDS+=($!)
 fastcgi-mono-server4 /applications=/:"$ROOT/src/" /socket=tcp:127.0.0.1:9000 /printlog=true > .run/fastcgi.log 2>&1 &
 PIDS+=($!)
 nginx -p "$ROOT/" -c conf/nginx.conf &

@@ -87,7 +87,7 @@ namespace WelraLia.Controllers
             {
                 return View(disciplina);
             }
-            return View("Error", "El código de la disciplina que desea eliminar no existe.");
+            return View("Error", (object)"El código de la disciplina que desea eliminar no existe.");
         }
 
         //
