@@ -71,6 +71,7 @@ namespace WelraLia.Controllers
             }
             else
             {
+                FillDropDownList(catedra.codDisciplina);
                 return View(catedra);
             }
         }
@@ -113,7 +114,7 @@ namespace WelraLia.Controllers
             {
                 return View(catedra);
             }
-            return View("Error", "El código de la catedra que desea eliminar no existe.");
+            return View("Error", (object)"El código de la catedra que desea eliminar no existe.");
         }
 
         //

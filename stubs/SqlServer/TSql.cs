@@ -172,7 +172,7 @@ namespace SqlServerStandIn
             string word = t.Text.ToUpperInvariant();
             if (Array.IndexOf(Starters, word) < 0) return false;
             var first = current.First(x => x.Type != T.Space);
-            if (previous.Is("ON") || previous.Is("FOR") || previous.Is("INSTEAD") || previous.Is("OF")) return false;
+            if ((word == "DELETE" || word == "UPDATE") && previous.Is("ON")) return false;
             if (word == "SELECT")
             {
                 if (previous.Is("UNION") || previous.Is("ALL") || previous.Is("EXCEPT") || previous.Is("INTERSECT")) return false;
