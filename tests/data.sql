@@ -45,9 +45,11 @@ INSERT INTO [dbo].[AlumnoXCurso] ([idAlumno], [idCurso]) VALUES (2, 3)
 GO
 SET IDENTITY_INSERT [dbo].[Evaluacion] ON
 INSERT INTO [dbo].[Evaluacion] ([idEvaluacion], [fechaInicio], [idTipoEvaluacion], [idCurso]) VALUES (1, '2026-06-01', 1, 1)
+INSERT INTO [dbo].[Evaluacion] ([idEvaluacion], [fechaInicio], [idTipoEvaluacion], [idCurso]) VALUES (2, '2026-07-01', 3, 3)
 SET IDENTITY_INSERT [dbo].[Evaluacion] OFF
 INSERT INTO [dbo].[DetalleEvaluacion] ([fecha], [calificacion], [observaciones], [idEvaluacion], [idAlumno]) VALUES ('2026-06-01', 8, N'Muy buena postura', 1, 1)
 INSERT INTO [dbo].[DetalleEvaluacion] ([fecha], [calificacion], [observaciones], [idEvaluacion], [idAlumno]) VALUES ('2026-06-01', 6, N'Practicar giros', 1, 2)
+INSERT INTO [dbo].[DetalleEvaluacion] ([fecha], [calificacion], [observaciones], [idEvaluacion], [idAlumno]) VALUES ('2026-07-01', 7, N'Para borrar', 2, 2)
 GO
 SET IDENTITY_INSERT [dbo].[GrupoBaile] ON
 INSERT INTO [dbo].[GrupoBaile] ([idGrupoBaile], [nombre], [descripcion], [idEstado]) VALUES (1, N'Compañía juvenil', N'Grupo de muestras', 1)

@@ -134,6 +134,8 @@ namespace WelraLia.Controllers
 
                 return RedirectToAction("Index");
             }
+            FillDropDownList(curso.codDisciplina, curso.codCatedra, curso.idProfesor);
+            FillDropDownList();
             return View(curso);    
             
         }
@@ -176,7 +178,7 @@ namespace WelraLia.Controllers
             }
             else
             {
-                return View("Error", "El código del curso que desea eliminar no existe.");
+                return View("Error", (object)"El código del curso que desea eliminar no existe.");
             }
 
 

@@ -52,6 +52,7 @@ namespace WelraLia.Controllers
             }
             else
             {
+                FillDropDownList(evaluacion.idTipoEvaluacion);
                 return View(evaluacion);
             }
 
@@ -95,7 +96,7 @@ namespace WelraLia.Controllers
             {
                 return View(evaluacion);
             }
-            return View("Error", "El código de la evaluación que desea eliminar no existe.");
+            return View("Error", (object)"El código de la evaluación que desea eliminar no existe.");
         }
 
         //

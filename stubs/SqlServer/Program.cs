@@ -70,6 +70,24 @@ namespace SqlServerStandIn
         public int ErrorNumber;
     }
 
+    /// <summary>
+    /// Collation of DATETIME columns: compares the dates the texts stand for, as SQL Server
+    /// compares datetime values, whatever format a script or a parameter wrote them in.
+    /// </summary>
+    [SqliteFunction(Name = "SQLDATETIME", FuncType = FunctionType.Collation)]
+    public class DateTimeCollation : SqliteFunction
+    {
+        public override int Compare(string x, string y)
+        {
+            DateTime a, b;
+            var culture = System.Globalization.CultureInfo.InvariantCulture;
+            if (DateTime.TryParse(x, culture, System.Globalization.DateTimeStyles.None, out a)
+                && DateTime.TryParse(y, culture, System.Globalization.DateTimeStyles.None, out b))
+                return a.CompareTo(b);
+            return string.CompareOrdinal(x, y);
+        }
+    }
+
     /// <summary>One SQLite connection, running translated T-SQL.</summary>
     public class Database : IDisposable
     {
@@ -81,6 +99,7 @@ namespace SqlServerStandIn
 
         public static Database Open(string connectionString)
         {
+            SqliteFunction.RegisterFunction(typeof(DateTimeCollation));
             var connection = new SqliteConnection(connectionString);
             connection.Open();
             var db = new Database(connection);

@@ -321,6 +321,7 @@ namespace SqlServerStandIn
             sql = Regex.Replace(sql, @"\b(NON)?CLUSTERED\b", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bN?(VAR)?CHAR\s*\(\s*(\d+|MAX)\s*\)", m => m.Value + " COLLATE NOCASE", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bON\s+\[?PRIMARY\]?", "", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bDATETIME\b", "DATETIME COLLATE SQLDATETIME", RegexOptions.IgnoreCase);
             return sql;
         }
     }
