@@ -48,6 +48,19 @@ namespace WelraLia.Tests
         }
 
         [Fact]
+        public async Task RegisterRefusesAShortOrUnconfirmedPassword()
+        {
+            string shortOne = await site.Post("Account/Register", ("UserName", "corta"), ("Email", "corta@example.org"),
+                ("Password", "abc"), ("ConfirmPassword", "abc"));
+            Assert.Contains("minimum length of 6", shortOne);
+
+            string unconfirmed = await site.Post("Account/Register", ("UserName", "corta"), ("Email", "corta@example.org"),
+                ("Password", "secreto1"), ("ConfirmPassword", "secreto2"));
+            Assert.Contains("La contraseña y su confirmación no coinciden.", unconfirmed);
+            Assert.DoesNotContain("Bienvenido", unconfirmed);
+        }
+
+        [Fact]
         public async Task ChangePasswordChecksTheOldOne()
         {
             await site.LogOn("cambio", "vieja123", "Administrador");
