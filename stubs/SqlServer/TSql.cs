@@ -201,31 +201,11 @@ namespace SqlServerStandIn
                     output.Add(new Token(T.String, t.Text.Substring(1)));
                     continue;
                 }
-                if (t.Type == T.Variable && t.Text.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase))
-                {
-                    output.Add(new Token(T.Word, "changes()"));
-                    continue;
-                }
-                if (t.Type == T.Variable && t.Text.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase))
+                if (t.Is("SCOPE_IDENTITY") && Next(tokens, i) is int paren && tokens[paren].Text == "(")
                 {
                     output.Add(new Token(T.Word, "last_insert_rowid()"));
+                    i = Next(tokens, paren) ?? paren;
                     continue;
-                }
-                if (t.Is("SCOPE_IDENTITY") || t.Is("GETDATE") || t.Is("LEN") || t.Is("ISNULL"))
-                {
-                    int open = Next(tokens, i) ?? -1;
-                    if (open >= 0 && tokens[open].Text == "(")
-                    {
-                        string name = t.Text.ToUpperInvariant();
-                        if (name == "SCOPE_IDENTITY" || name == "GETDATE")
-                        {
-                            int close = Next(tokens, open) ?? -1;
-                            output.Add(new Token(T.Word, name == "SCOPE_IDENTITY" ? "last_insert_rowid()" : "datetime('now','localtime')"));
-                            i = close;
-                        }
-                        else output.Add(new Token(T.Word, name == "LEN" ? "length" : "ifnull"));
-                        continue;
-                    }
                 }
                 if (t.Is("CONVERT"))
                 {
