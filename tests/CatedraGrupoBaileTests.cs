@@ -33,6 +33,19 @@ namespace WelraLia.Tests
 
             Assert.Contains("El registro fue eliminado.", await site.Post("Catedra/Delete/" + id, ("confirmar", "Eliminar")));
             Assert.DoesNotContain(name, await site.Get("Catedra/Index"));
+            Assert.DoesNotContain("Catedra/Edit/" + id + "\"", await site.Get("Catedra/Index?denominacion=" + Uri.EscapeDataString(name)));
+        }
+
+        [Fact]
+        public async Task ACatedraWithNoCoreografiasIsCreatedWithoutAny()
+        {
+            string name = "Vals " + tag;
+            await site.Post("Catedra/Create", ("denominacion", name), ("codDisciplina", "1"));
+            Assert.Equal("/Catedra", site.Url);
+
+            string list = await site.Post("Catedra/Create", ("denominacion", name + " II"), ("codDisciplina", "1"), ("coreos", ""), ("coreos", ""));
+            Assert.Contains(name, list);
+            Assert.DoesNotContain("<li></li>", await site.Get("Catedra/Details/" + Site.LinkId(list, "Catedra/Edit", name + " II")));
         }
 
         [Fact]
@@ -53,6 +66,7 @@ namespace WelraLia.Tests
 
             Assert.Contains("El registro fue eliminado.", await site.Post("GrupoBaile/Delete/" + id, ("confirmar", "Eliminar")));
             Assert.DoesNotContain(name, await site.Get("GrupoBaile/Index"));
+            Assert.DoesNotContain("GrupoBaile/Edit/" + id + "\"", await site.Get("GrupoBaile/Index?name=" + Uri.EscapeDataString(name)));
         }
 
         [Fact]
@@ -77,6 +91,10 @@ namespace WelraLia.Tests
             Assert.Contains(">Danza clásica</option>", catedra);
 
             string grupo = await site.Post("GrupoBaile/Create", ("nombre", ""), ("descripcion", "sin nombre"));
+            Assert.Contains("<h2>Nuevo grupo de baile</h2>", grupo);
+            Assert.Contains("field-validation-error", grupo);
+
+            grupo = await site.Post("GrupoBaile/Create", ("nombre", "Salsa " + tag), ("descripcion", new string('a', 51)));
             Assert.Contains("<h2>Nuevo grupo de baile</h2>", grupo);
             Assert.Contains("field-validation-error", grupo);
         }

@@ -36,6 +36,16 @@ namespace WelraLia.Tests
         }
 
         [Fact]
+        public async Task ACursoWithNoHorariosIsCreated()
+        {
+            string name = "Contemporáneo " + tag;
+            string list = await site.Post("Curso/Create", ("nombre", name), ("año", "2026"), ("cupo", "8"),
+                ("codDisciplina", "1"), ("codCatedra", "1"), ("idProfesor", "2"));
+            Assert.Equal("/Curso", site.Url);
+            Assert.Contains(name, list);
+        }
+
+        [Fact]
         public async Task AnEvaluacionIsCreatedEditedAndRemovedAndShowsItsGrades()
         {
             DateTime date = new DateTime(2030, 1, 1).AddDays(new Random().Next(3000));

@@ -34,6 +34,7 @@ namespace WelraLia.Tests
             list = await site.Get("Disciplina/Index");
             Assert.DoesNotContain(tango, list);
             Assert.Contains(salsa + " cubana", list);
+            Assert.DoesNotContain("Disciplina/Edit/" + tangoId + "\"", await site.Get("Disciplina/Index?name=" + Uri.EscapeDataString(tango)));
         }
 
         [Fact]
@@ -47,6 +48,10 @@ namespace WelraLia.Tests
             string empty = await site.Post("Disciplina/Create", ("nombre", ""), ("descripcion", "sin nombre"));
             Assert.Contains("<h2>Nueva disciplina</h2>", empty);
             Assert.Contains("field-validation-error", empty);
+
+            string longDescription = await site.Post("Disciplina/Create", ("nombre", "Folklore " + tag), ("descripcion", new string('a', 51)));
+            Assert.Contains("<h2>Nueva disciplina</h2>", longDescription);
+            Assert.Contains("field-validation-error", longDescription);
 
             string missing = await site.Get("Disciplina/Delete/999999");
             Assert.Contains("El código de la disciplina que desea eliminar no existe.", missing);

@@ -60,9 +60,10 @@ namespace WelraLia.Controllers
         {
             if (ModelState.IsValid)
             {
-                foreach (string curso in coreos)
+                foreach (string curso in coreos ?? new string[0])
                 {
-                    catedra.Coreografia.Add(new Coreografia { nombre = curso });
+                    if (!String.IsNullOrEmpty(curso))
+                        catedra.Coreografia.Add(new Coreografia { nombre = curso });
                 }
                 CatedraService service = new CatedraService();
                 service.Create(catedra);

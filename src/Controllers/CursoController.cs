@@ -126,7 +126,7 @@ namespace WelraLia.Controllers
 
                 serv.Create(curso);
 
-                foreach (HorarioCurso h in horarios)
+                foreach (HorarioCurso h in horarios ?? new List<HorarioCurso>())
                 {
                     h.codCurso = curso.codCurso;
                     serv2.Create(h);

@@ -44,7 +44,7 @@ namespace WelraLia.Models
 
         public List<Catedra> GetByDenominacion(string denominacion)
         {
-            List<Catedra> catedras = db.Catedra.Where(x => x.denominacion.Contains(denominacion)).ToList();
+            List<Catedra> catedras = db.Catedra.Where(x => x.idEstado == 1 && x.denominacion.Contains(denominacion)).ToList();
             return catedras;
         }
 

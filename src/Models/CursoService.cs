@@ -66,16 +66,15 @@ namespace WelraLia.Models
 
         public List<Curso> GetCursosProfesor()
         {
-            // The signed-in user's name is matched with LIKE against nombreUsuario; Single throws
-            // unless exactly one teacher is found, so a user who is not a teacher gets an
-            // exception.
+            // The signed-in user's name is matched against nombreUsuario; a user who is not a
+            // teacher gets 0, so no courses.
             var username = HttpContext.Current.User.Identity.Name;
             int idprofesor = db.ExecuteQuery<int>(
                     @"SELECT p2.idProfesor 
                FROM Profesor as p2 
-               WHERE p2.nroDocumento = (SELECT p1.nroDocumento FROM Persona as p1 WHERE p1.nombreUsuario like {0})",
+               WHERE p2.nroDocumento = (SELECT p1.nroDocumento FROM Persona as p1 WHERE p1.nombreUsuario = {0})",
                     username
-                ).Single();
+                ).SingleOrDefault();
 
             // Only active courses (state 1) taught by that teacher.
             var lista = db.Curso.Where(x => x.idEstado == 1 && x.idProfesor == idprofesor).ToList();

@@ -50,7 +50,7 @@ namespace WelraLia.Models
 
         public List<Disciplina> GetByName(string name)
         {
-            List<Disciplina> discipline = db.Disciplina.Where(x => x.nombre.Contains(name)).ToList();
+            List<Disciplina> discipline = db.Disciplina.Where(x => x.idEstado == 1 && x.nombre.Contains(name)).ToList();
                               
             return discipline;
         }

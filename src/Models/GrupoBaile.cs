@@ -242,10 +242,9 @@ namespace WelraLia.Models
             public string nombre { get; set; }
 
             /// <summary>
-            /// Input allows 100 characters but the column is Char(50), so a longer description
-            /// passes validation and can still fail when saved.
+            /// Input allows 50 characters, as the Char(50) column holds.
             /// </summary>
-            [StringLength(100)]
+            [StringLength(50)]
             [DisplayName("Descripción")]
             public string descripcion { get; set; }
         }

@@ -46,7 +46,7 @@ namespace WelraLia.Models
 
         public List<GrupoBaile> GetByName(string name)
         {
-            List<GrupoBaile> dancegroups = db.GrupoBaile.Where(x => x.nombre.Contains(name)).ToList();
+            List<GrupoBaile> dancegroups = db.GrupoBaile.Where(x => x.idEstado == 1 && x.nombre.Contains(name)).ToList();
             return dancegroups;
         }
 
@@ -63,7 +63,7 @@ namespace WelraLia.Models
 
             int idprofesor = db.ExecuteQuery<int>(@"SELECT p2.idProfesor 
                FROM Profesor as p2 
-               WHERE p2.nroDocumento = (SELECT p1.nroDocumento FROM Persona as p1 WHERE p1.nombreUsuario like {0})", op1).Single();
+               WHERE p2.nroDocumento = (SELECT p1.nroDocumento FROM Persona as p1 WHERE p1.nombreUsuario = {0})", op1).SingleOrDefault();
 
             var cursosProfesor = db.DetalleGrupoBaile.Where(x => x.idEstado == 1 && x.idProfesor == idprofesor).ToList();
 

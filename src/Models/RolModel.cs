@@ -31,7 +31,7 @@ namespace WelraLia.Models
         public String GetById(int idRol)
         {
             Rol rol = db.Rols.FirstOrDefault(x => x.idRol == idRol);
-            return rol.nombre.Trim();
+            return rol != null ? rol.nombre.Trim() : null;
         }
 
         public Rol GetRolById(int idRol)

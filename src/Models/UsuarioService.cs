@@ -17,7 +17,7 @@ namespace WelraLia.Models
         {
             Persona l = db.Personas.FirstOrDefault(x => x.nombreUsuario == username);
 
-            return l.nombre + " " + l.apellido;
+            return l != null ? l.nombre + " " + l.apellido : username;
         }
     }
 }

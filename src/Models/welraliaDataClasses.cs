@@ -300,10 +300,9 @@ namespace WelraLia.Models
 			[Required]
 			public string nombre { get; set; }
 			/// <summary>
-			/// A limit of 100 exceeds the Char(50) column, so a value that passes validation can
-			/// still be rejected or cut off by the database.
+			/// A limit of 50, as the Char(50) column holds.
 			/// </summary>
-			[StringLength(100)]
+			[StringLength(50)]
 			[DisplayName("Descripción")]
 			public string descripcion { get; set; }
 		}
