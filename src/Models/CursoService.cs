@@ -87,9 +87,9 @@ namespace WelraLia.Models
             // Lists each student enrolled in the course, joined to the person through the document
             // type and number pair.
             var lista = db.ExecuteQuery<AlumnoPersonaModel>(
-                 "select p1.codTipoDocumento as codTipoDocumento, p1.nroDocumento as nroDocumento, p1.nombre as nombre, p1.apellido as apellido, a1.idAlumno as idAlumno " +
-					"\r\n               from AlumnoXCurso as ac1, Persona as p1, Alumno as a1" +
-					"\r\n               where ac1.idCurso = " + idCurso + " and ac1.idAlumno = a1.idAlumno and p1.codTipoDocumento = a1.codTipoDocumento and p1.nroDocumento = a1.nroDocumento"
+                 @"select p1.codTipoDocumento as codTipoDocumento, p1.nroDocumento as nroDocumento, p1.nombre as nombre, p1.apellido as apellido, a1.idAlumno as idAlumno 
+               from AlumnoXCurso as ac1, Persona as p1, Alumno as a1
+               where ac1.idCurso = " + idCurso + " and ac1.idAlumno = a1.idAlumno and p1.codTipoDocumento = a1.codTipoDocumento and p1.nroDocumento = a1.nroDocumento"
                 ).ToList();
 
             return lista;
@@ -100,9 +100,9 @@ namespace WelraLia.Models
             // Returns every grade row of the student across all evaluations, not only those of one
             // course.
             var lista = db.ExecuteQuery<DetalleEvaluacion>(
-                 "select de1.idDetalleEvaluacion as idDetalleEvaluacion, de1.idEvaluacion as idEvaluacion, de1.idAlumno as idAlumno, de1.fecha as fecha, de1.calificacion as calificacion, de1.observaciones" +
-					"\r\n               from DetalleEvaluacion as de1" +
-					"\r\n               where de1.idAlumno = " + idAlumno
+                 @"select de1.idDetalleEvaluacion as idDetalleEvaluacion, de1.idEvaluacion as idEvaluacion, de1.idAlumno as idAlumno, de1.fecha as fecha, de1.calificacion as calificacion, de1.observaciones
+               from DetalleEvaluacion as de1
+               where de1.idAlumno = " + idAlumno
                 ).ToList();
 
             return lista;
@@ -114,9 +114,9 @@ namespace WelraLia.Models
         {
             // FirstOrDefault gives null when the code does not exist.
             var nombre = db.ExecuteQuery<string>(
-                "select d1.nombre " +
-					"\r\n                   from Disciplina as d1" +
-					"\r\n                   where d1.codDisciplina = " + idDisciplina
+                @"select d1.nombre 
+                   from Disciplina as d1
+                   where d1.codDisciplina = " + idDisciplina
                 ).FirstOrDefault();
 
             return nombre;
@@ -127,9 +127,9 @@ namespace WelraLia.Models
         public string GetCatedra(int idCatedra)
         {
             var nombre = db.ExecuteQuery<string>(
-                "select c1.denominacion " +
-					"\r\n                   from Catedra as c1" +
-					"\r\n                   where c1.codCatedra = " + idCatedra
+                @"select c1.denominacion 
+                   from Catedra as c1
+                   where c1.codCatedra = " + idCatedra
                 ).FirstOrDefault();
 
             return nombre;
@@ -140,9 +140,9 @@ namespace WelraLia.Models
         {
             // Single throws when the student id matches no row.
             var lista = db.ExecuteQuery<AlumnoPersonaModel>(
-                 "select p1.codTipoDocumento as codTipoDocumento, p1.nroDocumento as nroDocumento, p1.nombre as nombre, p1.apellido as apellido, a1.idAlumno as idAlumno " +
-					"\r\n               from Persona as p1, Alumno as a1" +
-					"\r\n               where a1.idAlumno = " + idAlumno + " and p1.codTipoDocumento = a1.codTipoDocumento and p1.nroDocumento = a1.nroDocumento"
+                 @"select p1.codTipoDocumento as codTipoDocumento, p1.nroDocumento as nroDocumento, p1.nombre as nombre, p1.apellido as apellido, a1.idAlumno as idAlumno 
+               from Persona as p1, Alumno as a1
+               where a1.idAlumno = " + idAlumno + " and p1.codTipoDocumento = a1.codTipoDocumento and p1.nroDocumento = a1.nroDocumento"
                 ).Single();
 
             return lista;

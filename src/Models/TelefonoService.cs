@@ -22,9 +22,9 @@ namespace WelraLia.Models
             // Concatenating the int is safe to format, but this returns every phone of the person
             // whose document number matches, with no check on the document type.
             var lista = db.ExecuteQuery<TelefonoModel>(
-                    "select t1.numero as numero, t2.descripcion as tipo" +
-					"\r\n               from Telefono as t1, TipoTelefono as t2" +
-					"\r\n               where t1.idTipo = t2.idTipo and t1.nroDocumento = " + nroDoc.ToString()
+                    @"select t1.numero as numero, t2.descripcion as tipo
+               from Telefono as t1, TipoTelefono as t2
+               where t1.idTipo = t2.idTipo and t1.nroDocumento = " + nroDoc.ToString()
                 ).ToList();
 
             return lista;
