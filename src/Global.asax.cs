@@ -53,10 +53,10 @@ namespace WelraLia
                     // name and role defined in the UserData property. 
                     Ticket = FormsAuthentication.Decrypt(encryptedTicket);
 
-                    System.Web.Security.FormsIdentity ds = (System.Web.Security.FormsIdentity)Context.User.Identity;
+                    System.Web.Security.FormsIdentity identity = (System.Web.Security.FormsIdentity)Context.User.Identity;
                     String[] roles = Ticket.UserData.Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 
-                    System.Security.Principal.GenericPrincipal myPrincipal = new System.Security.Principal.GenericPrincipal(ds, roles);
+                    System.Security.Principal.GenericPrincipal myPrincipal = new System.Security.Principal.GenericPrincipal(identity, roles);
                     System.Web.HttpContext.Current.User = myPrincipal;
 
                 }

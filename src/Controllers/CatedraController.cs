@@ -12,8 +12,8 @@ namespace WelraLia.Controllers
         public void FillDropDownList(int? codDisciplina = 0)
         {
             WelraLiaDataContext db = new WelraLiaDataContext();
-            var usersQuery = new SelectList(db.Disciplina, "codDisciplina", "nombre", codDisciplina);
-            ViewData["Disciplinas"] = usersQuery;
+            var disciplinasQuery = new SelectList(db.Disciplina, "codDisciplina", "nombre", codDisciplina);
+            ViewData["Disciplinas"] = disciplinasQuery;
         }
 
         //

@@ -15,9 +15,9 @@ namespace WelraLia.Models
 
         public string GetNombre(string username)
         {
-            Persona l = db.Personas.FirstOrDefault(x => x.nombreUsuario == username);
+            Persona persona = db.Personas.FirstOrDefault(x => x.nombreUsuario == username);
 
-            return l != null ? l.nombre + " " + l.apellido : username;
+            return persona != null ? persona.nombre + " " + persona.apellido : username;
         }
     }
 }
