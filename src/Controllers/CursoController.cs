@@ -213,7 +213,6 @@ namespace WelraLia.Controllers
 
         public ActionResult DetailsProfesor(int id)
         {
-            CursoProfesorService cursoProfesor = new CursoProfesorService();
             CursoService serv = new CursoService();
             CursoProfesorModel curso = new CursoProfesorModel();
             Curso cursoDetalle = serv.GetById(id);
@@ -236,7 +235,6 @@ namespace WelraLia.Controllers
         
         public ActionResult DetailsAlumno(int id)
         {
-            PersonaService pers= new PersonaService();
             CursoService serv = new CursoService();
             List<DetalleEvaluacion> notas = serv.GetAlumnosXCalificacion(id);
 

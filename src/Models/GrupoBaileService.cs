@@ -59,20 +59,18 @@ namespace WelraLia.Models
         public List<DetalleGrupoBaile> GetGruposProfesor()
         {
             string nameProf = HttpContext.Current.User.Identity.Name;
-            Object[] op1 = new Object[] { nameProf };
-
             int idprofesor = db.ExecuteQuery<int>(@"SELECT p2.idProfesor 
                FROM Profesor as p2 
-               WHERE p2.nroDocumento = (SELECT p1.nroDocumento FROM Persona as p1 WHERE p1.nombreUsuario = {0})", op1).SingleOrDefault();
+               WHERE p2.nroDocumento = (SELECT p1.nroDocumento FROM Persona as p1 WHERE p1.nombreUsuario = {0})", nameProf).SingleOrDefault();
 
             var cursosProfesor = db.DetalleGrupoBaile.Where(x => x.idEstado == 1 && x.idProfesor == idprofesor).ToList();
 
             return cursosProfesor;
         }
 
-        public List<WelraLia.Models.Persona> GetAlumnosXGrupo(int idGrupo)
+        public List<Persona> GetAlumnosXGrupo(int idGrupo)
         {
-            List<WelraLia.Models.Persona> query = db.ExecuteQuery<WelraLia.Models.Persona>(@"select p1.codTipoDocumento as codTipoDocumento, p1.nroDocumento as nroDocumento, p1.nombre as nombre, p1.apellido as apellido 
+            List<Persona> query = db.ExecuteQuery<Persona>(@"select p1.codTipoDocumento as codTipoDocumento, p1.nroDocumento as nroDocumento, p1.nombre as nombre, p1.apellido as apellido 
                from AlumnoXGrupo as ag1, Persona as p1, Alumno as a1
                where ag1.idGrupoBaile = {0} and ag1.idAlumno = a1.idAlumno and p1.codTipoDocumento = a1.codTipoDocumento and p1.nroDocumento = a1.nroDocumento", idGrupo).ToList();
             
